@@ -1,3 +1,23 @@
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("PriraVikModel", "FK__aspnet_Me__Appli__21B6055D", "aspnet_Applications", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(PriraVik.DataModel.aspnet_Applications), "aspnet_Membership", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(PriraVik.DataModel.aspnet_Membership), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("PriraVikModel", "FK__aspnet_Me__UserI__22AA2996", "aspnet_Users", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(PriraVik.DataModel.aspnet_Users), "aspnet_Membership", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(PriraVik.DataModel.aspnet_Membership), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("PriraVikModel", "FK__aspnet_Pa__Appli__5AEE82B9", "aspnet_Applications", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(PriraVik.DataModel.aspnet_Applications), "aspnet_Paths", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(PriraVik.DataModel.aspnet_Paths), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("PriraVikModel", "FK__aspnet_Pe__PathI__628FA481", "aspnet_Paths", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(PriraVik.DataModel.aspnet_Paths), "aspnet_PersonalizationAllUsers", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(PriraVik.DataModel.aspnet_PersonalizationAllUsers), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("PriraVikModel", "FK__aspnet_Pe__PathI__68487DD7", "aspnet_Paths", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(PriraVik.DataModel.aspnet_Paths), "aspnet_PersonalizationPerUser", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(PriraVik.DataModel.aspnet_PersonalizationPerUser), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("PriraVikModel", "FK__aspnet_Pe__UserI__693CA210", "aspnet_Users", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(PriraVik.DataModel.aspnet_Users), "aspnet_PersonalizationPerUser", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(PriraVik.DataModel.aspnet_PersonalizationPerUser), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("PriraVikModel", "FK__aspnet_Pr__UserI__38996AB5", "aspnet_Users", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(PriraVik.DataModel.aspnet_Users), "aspnet_Profile", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(PriraVik.DataModel.aspnet_Profile), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("PriraVikModel", "FK__aspnet_Ro__Appli__440B1D61", "aspnet_Applications", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(PriraVik.DataModel.aspnet_Applications), "aspnet_Roles", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(PriraVik.DataModel.aspnet_Roles), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("PriraVikModel", "FK__aspnet_Us__Appli__0DAF0CB0", "aspnet_Applications", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(PriraVik.DataModel.aspnet_Applications), "aspnet_Users", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(PriraVik.DataModel.aspnet_Users), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("PriraVikModel", "FK_Content_aspnet_Users", "aspnet_Users", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(PriraVik.DataModel.aspnet_Users), "Content", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(PriraVik.DataModel.Content), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("PriraVikModel", "FK_Content_Language", "Language", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(PriraVik.DataModel.Language), "Content", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(PriraVik.DataModel.Content), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("PriraVikModel", "FK_Content_Status", "Status", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(PriraVik.DataModel.Status), "Content", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(PriraVik.DataModel.Content), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("PriraVikModel", "FK_Content_Terminology", "Terminology", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(PriraVik.DataModel.Terminology), "Content", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(PriraVik.DataModel.Content), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("PriraVikModel", "FK_Terminology_aspnet_Users", "aspnet_Users", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(PriraVik.DataModel.aspnet_Users), "Terminology", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(PriraVik.DataModel.Terminology), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("PriraVikModel", "aspnet_UsersInRoles", "aspnet_Roles", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(PriraVik.DataModel.aspnet_Roles), "aspnet_Users", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(PriraVik.DataModel.aspnet_Users))]
+
+#endregion
 namespace PriraVik.DataModel {
     
     #region Contexts
@@ -5,7 +25,7 @@ namespace PriraVik.DataModel {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    public class PriraVikEntities : global::System.Data.Objects.ObjectContext {
+    public partial class PriraVikEntities : global::System.Data.Objects.ObjectContext {
         #region Constructors
         /// <summary>
         /// Initializes a new PriraVikEntities object using the connection string found in the 'PriraVikEntities' section of the application configuration file.
