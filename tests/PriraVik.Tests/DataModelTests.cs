@@ -8,43 +8,22 @@ namespace PriraVik.Tests
 {
     public class DataModelTests
     {
-        static readonly Guid UserId = new Guid("5C9A2E31-7D4B-4F0E-9A61-3B2D8C4E1F07");
-        static readonly DateTime Updated = new DateTime(2026, 3, 14, 15, 9, 26, 535);
-
         public DataModelTests()
         {
             TestDatabase.Create();
         }
 
-        // What the first commit's model holds: a user with terminology and contents, each with a status and language.
-        internal static void AddContents()
-        {
-            using (PriraVikEntities db = new PriraVikEntities())
-            {
-                Guid applicationId = Guid.NewGuid();
-                db.AddToaspnet_Applications(aspnet_Applications.Createaspnet_Applications("PriraVik", "priravik", applicationId));
-                db.AddToaspnet_Users(aspnet_Users.Createaspnet_Users(applicationId, UserId, "Ana", "ana", false, Updated));
-                db.AddToStatus(Status.CreateStatus(1, "Draft"));
-                db.AddToStatus(Status.CreateStatus(2, "Published"));
-                db.AddToLanguages(Language.CreateLanguage(1));
-                db.AddToTerminologies(Terminology.CreateTerminology(1, UserId));
-                db.AddToContents(Content.CreateContent(1, "Hello", 1, 1, Updated, UserId, 1));
-                db.AddToContents(Content.CreateContent(2, "Zdravo", 1, 1, Updated, UserId, 2));
-                Assert.Equal(8, db.SaveChanges());
-            }
-        }
-
         [Fact]
         public void AddedEntitiesReadBackThroughANewContext()
         {
-            AddContents();
+            TestDatabase.AddContents();
             using (PriraVikEntities db = new PriraVikEntities())
             {
                 int id = 2;
                 Content content = (from c in db.Contents where c.ID == id select c).First();
                 Assert.Equal("Zdravo", content.Data);
-                Assert.Equal(UserId, content.UserID);
-                Assert.Equal(Updated, content.Updated);
+                Assert.Equal(TestDatabase.UserId, content.UserID);
+                Assert.Equal(TestDatabase.Updated, content.Updated);
                 Assert.Equal("Published", content.Status.Definition);
                 Assert.Equal(new[] { 1, 2 }, content.aspnet_Users.Contents.Select(c => c.ID).OrderBy(i => i));
             }
@@ -53,7 +32,7 @@ namespace PriraVik.Tests
         [Fact]
         public void ChangedAndDeletedEntitiesReachTheDatabase()
         {
-            AddContents();
+            TestDatabase.AddContents();
             using (PriraVikEntities db = new PriraVikEntities())
             {
                 db.Status.First(s => s.ID == 1).Definition = "Archived";
@@ -70,7 +49,7 @@ namespace PriraVik.Tests
         [Fact]
         public void UserInRoleReadsBackThroughTheLinkAndItsView()
         {
-            AddContents();
+            TestDatabase.AddContents();
             Guid roleId = Guid.NewGuid();
             using (PriraVikEntities db = new PriraVikEntities())
             {
@@ -85,7 +64,7 @@ namespace PriraVik.Tests
             {
                 Assert.Equal(new[] { "Editors" }, db.aspnet_Users.First().aspnet_Roles.Select(r => r.RoleName));
                 vw_aspnet_UsersInRoles link = db.vw_aspnet_UsersInRoles.Single();
-                Assert.Equal(UserId, link.UserId);
+                Assert.Equal(TestDatabase.UserId, link.UserId);
                 Assert.Equal(roleId, link.RoleId);
             }
         }
@@ -99,7 +78,7 @@ namespace PriraVik.Tests
                 Guid applicationId = Guid.NewGuid();
                 db.AddToaspnet_Applications(aspnet_Applications.Createaspnet_Applications("PriraVik", "priravik", applicationId));
                 db.AddToaspnet_Paths(aspnet_Paths.Createaspnet_Paths(applicationId, pathId, "~/Test", "~/test"));
-                db.AddToaspnet_PersonalizationAllUsers(aspnet_PersonalizationAllUsers.Createaspnet_PersonalizationAllUsers(pathId, new byte[] { 1, 2, 3 }, Updated));
+                db.AddToaspnet_PersonalizationAllUsers(aspnet_PersonalizationAllUsers.Createaspnet_PersonalizationAllUsers(pathId, new byte[] { 1, 2, 3 }, TestDatabase.Updated));
                 db.SaveChanges();
             }
             using (PriraVikEntities db = new PriraVikEntities())
@@ -107,7 +86,7 @@ namespace PriraVik.Tests
                 vw_aspnet_WebPartState_Shared state = db.vw_aspnet_WebPartState_Shared.Single();
                 Assert.Equal(pathId, state.PathId);
                 Assert.Equal(3, state.DataSize);
-                Assert.Equal(Updated, state.LastUpdatedDate);
+                Assert.Equal(TestDatabase.Updated, state.LastUpdatedDate);
             }
         }
 

@@ -1,0 +1,1 @@
+<%@ Application Inherits="PriraVik.MvcApplication" Language="C#" %>
