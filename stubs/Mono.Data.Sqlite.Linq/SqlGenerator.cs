@@ -84,13 +84,8 @@ namespace Mono.Data.Sqlite
                 case DbExpressionKind.LeftOuterJoin:
                     DbJoinExpression join = (DbJoinExpression)e;
                     List<string> joined = new List<string>();
-                    foreach (DbExpressionBinding side in new[] { join.Left, join.Right })
-                    {
-                        foreach (string column in ColumnNames(side.VariableType))
-                        {
-                            joined.Add(Quote(side.VariableName) + "." + Quote(column) + " AS " + Quote(side.VariableName + "." + column));
-                        }
-                    }
+                    Columns(join.Left.VariableName, join.Left.Variable, joined);
+                    Columns(join.Right.VariableName, join.Right.Variable, joined);
                     return "SELECT " + string.Join(", ", joined) + " FROM " + From(join.Left)
                         + (e.ExpressionKind == DbExpressionKind.InnerJoin ? " INNER JOIN " : " LEFT OUTER JOIN ")
                         + From(join.Right) + " ON " + Scalar(join.JoinCondition);
@@ -114,13 +109,9 @@ namespace Mono.Data.Sqlite
             return " ORDER BY " + string.Join(", ", keys.Select(k => Scalar(k.Expression) + (k.Ascending ? "" : " DESC")));
         }
 
+        // DataModel.ssdl names each store set as its table or view.
         static string Table(DbScanExpression scan)
         {
-            MetadataProperty table;
-            if (scan.Target.MetadataProperties.TryGetValue("Table", false, out table) && table.Value != null)
-            {
-                return Quote((string)table.Value);
-            }
             return Quote(scan.Target.Name);
         }
 
