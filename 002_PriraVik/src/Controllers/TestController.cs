@@ -38,7 +38,17 @@ namespace PriraVik.Controllers
             }
             ViewData["status"] = st;
             ViewData["RedirectTo"] = redirectTo;
-            return View(contents.First());
+            Content found = contents.FirstOrDefault();
+            if (found == null)
+                return HttpNotFound();
+            return View(found);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                Datacontext.Dispose();
+            base.Dispose(disposing);
         }
     }
 }
