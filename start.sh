@@ -5,10 +5,10 @@ set -e
 cd "$(dirname "$0")"
 PORT=${PORT:-8080}
 FASTCGI_PORT=$((PORT + 1))
-ROOT=$PWD/002_PriraVik/src
-dotnet build 002_PriraVik/src/PriraVik.csproj
+ROOT=$PWD/PriraVik
+dotnet build PriraVik/PriraVik.csproj
 mkdir -p "$ROOT/App_Data"
-[ -f "$ROOT/App_Data/PriraVik.db" ] || sqlite3 "$ROOT/App_Data/PriraVik.db" < 001_PriraVikDataModel/src/DataModel.sql
+[ -f "$ROOT/App_Data/PriraVik.db" ] || sqlite3 "$ROOT/App_Data/PriraVik.db" < PriraVik/DataModel/DataModel.sql
 RUN=$(mktemp -d)
 sed -e "s|@RUN@|$RUN|g" -e "s|@PORT@|$PORT|g" -e "s|@FASTCGI_PORT@|$FASTCGI_PORT|g" -e "s|@ROOT@|$ROOT|g" nginx.conf > "$RUN/nginx.conf"
 fastcgi-mono-server4 /applications=/:"$ROOT" /socket=tcp:127.0.0.1:$FASTCGI_PORT &
