@@ -28,7 +28,7 @@ namespace PriraVik.Tests
             }
         }
 
-        // What the first commit's model holds: a user with terminology and contents, each with a status and language.
+        // Rows for the content list and the edit form: a user with terminology and contents, each with a status and language.
         public static void AddContents()
         {
             using (PriraVikEntities db = new PriraVikEntities())
